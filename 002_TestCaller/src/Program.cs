@@ -1,4 +1,5 @@
 using System.Diagnostics;
+using ProcessExtension;
 
 namespace TestCaller
 {
