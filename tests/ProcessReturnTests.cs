@@ -2,7 +2,6 @@ namespace Tests {
     using System;
     using System.Diagnostics;
     using System.Globalization;
-    using System.IO;
     using System.Linq;
     using System.Xml.Linq;
     using Xunit;
