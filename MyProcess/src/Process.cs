@@ -46,8 +46,8 @@ namespace MyProcess {
             Result.Value = 1000.345;
 
             // Fills Values with 0 through 9999, so the list always holds 10000 entries.
-            for (int IValues = 0; IValues < 10000; ++IValues) { 
-                Result.Values.Add(IValues);
+            for (int i = 0; i < 10000; ++i) { 
+                Result.Values.Add(i);
             }
 
             ProcessReturnHelper.Exit(Process.GetCurrentProcess(), Result, false);
